@@ -12,6 +12,9 @@ namespace EvtaNo.Core.Common
         {
             return string.Join(":", parts.Prepend(@this));
         }
+        /// <summary>
+        /// 是否为null或空白
+        /// </summary>
         public static bool IsNullOrWhiteSpace(this string? @this)
         {
             return string.IsNullOrWhiteSpace(@this);
