@@ -14,6 +14,8 @@ namespace EvtaNo.Core.Tests
         }
 
         private readonly IBaseDataService _svc = new BaseDataService(Path.Combine(AppContext.BaseDirectory, "basedata.json"));
+        // No cache entries at all, so every Query* helper returns null.
+        private readonly IBaseDataService _empty = new BaseDataService(Path.Combine(AppContext.BaseDirectory, "empty.json"));
 
         public BaseDataTests()
         {
@@ -58,6 +60,13 @@ namespace EvtaNo.Core.Tests
 
             Assert.True(await _svc.ExistsCurrencyCodeAsync("CNY"));
             Assert.True(await _svc.ExistsCurrencyCodeAsync(new[] { "CNY", "EUR" }));
+
+            Assert.Equal(string.Empty, await _empty.GetCurrencyNameAsync("USD"));
+            rows = Rows("USD");
+            await _empty.MappingCurrencyNameAsync(rows, a => a.Code, (a, name) => a.Name = name);
+            Assert.Null(rows[0].Name);
+            Assert.Equal("10008", (await Assert.ThrowsAsync<OBVOVANBaseException>(() => _empty.ExistsCurrencyCodeAsync("USD"))).Code);
+            Assert.False(await _empty.ExistsCurrencyCodeAsync(new[] { "USD" }, false));
         }
 
         [Fact]
@@ -71,6 +80,13 @@ namespace EvtaNo.Core.Tests
 
             Assert.True(await _svc.ExistsDictionaryCodeAsync("OrderStatus", "1"));
             Assert.True(await _svc.ExistsDictionaryCodeAsync("OrderStatus", new[] { "1", "2" }));
+
+            Assert.Equal(string.Empty, await _svc.GetDictionaryNameAsync("NoSuchType", "1"));
+            rows = Rows("1");
+            await _svc.MappingDictionaryNameAsync(rows, "NoSuchType", a => a.Code, (a, name) => a.Name = name);
+            Assert.Null(rows[0].Name);
+            Assert.Equal("10007", (await Assert.ThrowsAsync<OBVOVANBaseException>(() => _svc.ExistsDictionaryCodeAsync("NoSuchType", "1"))).Code);
+            Assert.False(await _svc.ExistsDictionaryCodeAsync("NoSuchType", new[] { "1" }, false));
         }
 
         [Fact]
@@ -92,6 +108,16 @@ namespace EvtaNo.Core.Tests
             Assert.True(await _svc.ExistsCountryCodeAsync(new List<string> { "CN", "US" }));
             Assert.Equal("CN", await _svc.GetCountryCodeAsync("cn"));
             Assert.Equal("JP", await _svc.GetCountryCodeAsync("日本"));
+
+            Assert.Equal(string.Empty, await _empty.GetCountryNameAsync("CN"));
+            rows = Rows("CN");
+            await _empty.MappingCountryNameAsync(rows, a => a.Code, (a, name) => a.Name = name);
+            await _empty.MappingCountryAsync(rows, a => a.Code, (a, country) => a.Country = country);
+            Assert.Equal((null, null), (rows[0].Name, rows[0].Country));
+            Assert.Empty(await _empty.QueryCountryNameAsync(new[] { "CN" }));
+            Assert.False(await _empty.ExistsCountryCodeAsync("CN", false));
+            Assert.False(await _empty.ExistsCountryCodeAsync(new List<string> { "CN" }, false));
+            Assert.Equal(string.Empty, await _empty.GetCountryCodeAsync("CN"));
         }
 
         [Fact]

@@ -169,7 +169,7 @@ namespace EvtaNo.Core.Common
             // The match is case-insensitive here, while the dictionary-based currency helpers
             // below use the default ordinal, case-sensitive key comparison. For example, "usd"
             // resolves a name here but fails the existence check.
-            return list.GetFieldValue(a => a.CurrencyName, a => string.Equals(a.CurrencyCode, currencyCode, StringComparison.OrdinalIgnoreCase));
+            return list?.GetFieldValue(a => a.CurrencyName, a => string.Equals(a.CurrencyCode, currencyCode, StringComparison.OrdinalIgnoreCase)) ?? string.Empty;
         }
         /// <summary>
         /// 依据代码映射币种名
@@ -244,9 +244,9 @@ namespace EvtaNo.Core.Common
         private static async Task<Dictionary<string, string>> GetSystemCurrency(IBaseDataService @this)
         {
             var systemCurrencyList = await QueryCurrencyAsync(@this);
-            // ToDictionary throws if the cached list holds two entries with the same currency
-            // code.
-            var dic = systemCurrencyList.ToDictionary(a => a.CurrencyCode, a => a.CurrencyName);
+            // An absent cache entry gives an empty dictionary. ToDictionary throws if the cached
+            // list holds two entries with the same currency code.
+            var dic = systemCurrencyList?.ToDictionary(a => a.CurrencyCode, a => a.CurrencyName) ?? new Dictionary<string, string>();
             return dic;
         }
 
@@ -267,7 +267,7 @@ namespace EvtaNo.Core.Common
             }
 
             var list = await QueryDictionaryAsync(@this, dictionaryType);
-            return list.GetFieldValue(a => a.DicValue, a => string.Equals(a.DicCode, dictionaryCode, StringComparison.OrdinalIgnoreCase));
+            return list?.GetFieldValue(a => a.DicValue, a => string.Equals(a.DicCode, dictionaryCode, StringComparison.OrdinalIgnoreCase)) ?? string.Empty;
         }
         /// <summary>
         /// 依据代码映射字典值
@@ -307,7 +307,7 @@ namespace EvtaNo.Core.Common
             Check.NotEmpty(dictionaryCode, nameof(dictionaryCode));
 
             var list = await QueryDictionaryAsync(@this, dictionaryType);
-            var result = list.Exists(a => string.Equals(a.DicCode, dictionaryCode, StringComparison.OrdinalIgnoreCase));
+            var result = list != null && list.Exists(a => string.Equals(a.DicCode, dictionaryCode, StringComparison.OrdinalIgnoreCase));
             if (!result && throwException)
             {
                 throw new OBVOVANBaseException("10007", dictionaryCode);
@@ -331,7 +331,7 @@ namespace EvtaNo.Core.Common
             }
 
             var dic = await GetSystemDictionaryAsync(@this, dictionaryType);
-            var exceptValues = dictionaryCodes.Except(dic.Keys).ToArray();
+            var exceptValues = dictionaryCodes.Except(dic.Keys, StringComparer.OrdinalIgnoreCase).ToArray();
             var result = exceptValues != null && exceptValues.Length != 0;
             if (result && throwException)
             {
@@ -348,8 +348,9 @@ namespace EvtaNo.Core.Common
         private static async Task<Dictionary<string, string>> GetSystemDictionaryAsync(IBaseDataService @this, string dictionaryType)
         {
             var list = await QueryDictionaryAsync(@this, dictionaryType);
-            // Duplicate DicCode values in one type make ToDictionary throw.
-            var dic = list.ToDictionary(a => a.DicCode, a => a.DicValue);
+            // An absent cache entry gives an empty dictionary. Duplicate DicCode values in one
+            // type make ToDictionary throw.
+            var dic = list?.ToDictionary(a => a.DicCode, a => a.DicValue) ?? new Dictionary<string, string>();
             return dic;
         }
         #endregion

@@ -3,9 +3,9 @@ using EvtaNo.Core.BusinessEntity;
 namespace EvtaNo.Core.Common
 {
     /// <summary>
-    /// Country lookups over the cached country list. Single-code methods compare
-    /// case-insensitively, while the dictionary-based mapping and list check use the exact case of
-    /// the code.
+    /// Country lookups over the cached country list. Single-code methods and the list check
+    /// compare case-insensitively, while the dictionary-based mapping uses the exact case of the
+    /// code. An absent country list is treated as an empty one.
     /// </summary>
     public static class SystemCountryExtension
     {
@@ -25,7 +25,7 @@ namespace EvtaNo.Core.Common
             }
 
             var list = await @this.QueryCountryAsync();
-            return list.GetFieldValue(selector, a => string.Equals(a.CountryCode, countryCode, StringComparison.OrdinalIgnoreCase));
+            return list?.GetFieldValue(selector, a => string.Equals(a.CountryCode, countryCode, StringComparison.OrdinalIgnoreCase)) ?? string.Empty;
         }
         public static async Task MappingCountryNameAsync<T>(this IBaseDataService @this, IList<T> list, Func<T, string> codeValueFun, Action<T, string> action)
         {
@@ -51,7 +51,7 @@ namespace EvtaNo.Core.Common
                 {
                     // This is a linear scan per item over the full list, so the cost is items
                     // times countries.
-                    var model = all.FirstOrDefault(x => x.CountryCode.Equals(codeValue, StringComparison.OrdinalIgnoreCase));
+                    var model = all?.FirstOrDefault(x => x.CountryCode.Equals(codeValue, StringComparison.OrdinalIgnoreCase));
                     if (model != null)
                     {
                         action(idx, model);
@@ -68,7 +68,7 @@ namespace EvtaNo.Core.Common
 
             var list = await @this.QueryCountryAsync();
             // The Contains match is case-sensitive, unlike the single-code lookups.
-            return list.QueryFieldValue(a => a.CountryName, a => countryCode.Contains(a.CountryCode), true);
+            return list?.QueryFieldValue(a => a.CountryName, a => countryCode.Contains(a.CountryCode), true) ?? new List<string>();
         }
         /// <summary>
         /// 检查国家信息是否在数据库
@@ -82,7 +82,7 @@ namespace EvtaNo.Core.Common
             Check.NotEmpty(countryCode, nameof(countryCode));
 
             var list = await @this.QueryCountryAsync();
-            var exist = list.Exists(a => string.Equals(a.CountryCode, countryCode, StringComparison.OrdinalIgnoreCase));
+            var exist = list != null && list.Exists(a => string.Equals(a.CountryCode, countryCode, StringComparison.OrdinalIgnoreCase));
             if (!exist && throwException)
             {
                 throw new OBVOVANBaseException("10006", countryCode);
@@ -103,7 +103,7 @@ namespace EvtaNo.Core.Common
             }
             // Only the keys are used, so the selected name field does not affect the result.
             var dic = await GetSystemCountryAsync(@this, a => a.CountryName);
-            var exceptValues = countryCodes.Except(dic.Keys).ToArray();
+            var exceptValues = countryCodes.Except(dic.Keys, StringComparer.OrdinalIgnoreCase).ToArray();
             var result = exceptValues != null && exceptValues.Length != 0;
             if (result && throwException)
             {
@@ -122,7 +122,7 @@ namespace EvtaNo.Core.Common
         {
             var systemCountryList = await @this.QueryCountryAsync();
             // Duplicate country codes in the cache make ToDictionary throw.
-            var dic = systemCountryList.ToDictionary(a => a.CountryCode, selector);
+            var dic = systemCountryList?.ToDictionary(a => a.CountryCode, selector) ?? new Dictionary<string, string>();
             return dic;
         }
 
@@ -135,7 +135,7 @@ namespace EvtaNo.Core.Common
         public static async Task<string> GetCountryCodeAsync(this IBaseDataService @this, string text)
         {
             var list = await @this.QueryCountryAsync();
-            if (!list.Any())
+            if (list == null || !list.Any())
             {
                 return string.Empty;
             }
